@@ -1,0 +1,18 @@
+using MCore.Model;
+
+namespace MCore.ExcuteStatus
+{
+    /// <summary>
+    /// Both calls leave the record untouched, so this state sets no flag.
+    /// </summary>
+    public class CancelingStatus : IExcuteStatus
+    {
+        public void Begin(StatusModel multiThreadParam)
+        {
+        }
+
+        public void Cancel(StatusModel multiThreadParam)
+        {
+        }
+    }
+}

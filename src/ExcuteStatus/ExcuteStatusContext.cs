@@ -1,0 +1,7 @@
+namespace MCore.ExcuteStatus
+{
+    public class ExcuteStatusContext
+    {
+        
+    }
+}
