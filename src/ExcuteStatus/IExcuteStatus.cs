@@ -1,5 +1,4 @@
 using MCore.Model;
-using System.Windows;
 
 namespace MCore.ExcuteStatus
 {

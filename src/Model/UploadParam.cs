@@ -1,4 +1,3 @@
-using MCore.Model;
 using System.Runtime.CompilerServices;
 
 namespace MCore.Model
