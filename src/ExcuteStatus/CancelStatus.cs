@@ -4,13 +4,13 @@ namespace MCore.ExcuteStatus
 {
     public class CancelStatus : IExcuteStatus
     {
-        public void Begin(StatusModel multiThreadParam)
+        public void Begin(StatusModel statusModel)
         {
             // Only IsCancel is set; IsComplate and IsSucess keep their earlier values.
-            multiThreadParam.IsCancel = true;
+            statusModel.IsCancel = true;
         }
 
-        public void Cancel(StatusModel multiThreadParam)
+        public void Cancel(StatusModel statusModel)
         {
         }
     }

@@ -4,13 +4,13 @@ namespace MCore.ExcuteStatus
 {
     public class CompleteStatus : IExcuteStatus
     {
-        public void Begin(StatusModel multiThreadParam)
+        public void Begin(StatusModel statusModel)
         {
             // Sets only the completion flag; IsSucess keeps whatever value it had.
-            multiThreadParam.IsComplate = true;
+            statusModel.IsComplate = true;
         }
 
-        public void Cancel(StatusModel multiThreadParam)
+        public void Cancel(StatusModel statusModel)
         {
         }
     }

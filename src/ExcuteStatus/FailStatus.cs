@@ -4,12 +4,12 @@ namespace MCore.ExcuteStatus
 {
     public class FailStatus : IExcuteStatus
     {
-        public void Begin(StatusModel multiThreadParam)
+        public void Begin(StatusModel statusModel)
         {
             // Failure is recorded by clearing IsSucess; IsComplate is left unchanged.
-            multiThreadParam.IsSucess = false;
+            statusModel.IsSucess = false;
         }
-        public void Cancel(StatusModel multiThreadParam)
+        public void Cancel(StatusModel statusModel)
         {
         }
     }

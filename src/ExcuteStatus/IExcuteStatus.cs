@@ -11,7 +11,7 @@ namespace MCore.ExcuteStatus
         /// Each state decides which flag of the passed record Begin sets, if any; a null record
         /// makes the flag-setting states throw NullReferenceException.
         /// </summary>
-        void Begin(StatusModel multiThreadParam);//开始
-        void Cancel(StatusModel multiThreadParam);//取消
+        void Begin(StatusModel statusModel);//开始
+        void Cancel(StatusModel statusModel);//取消
     }
 }

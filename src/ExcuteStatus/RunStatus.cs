@@ -7,11 +7,11 @@ namespace MCore.ExcuteStatus
     /// </summary>
     public class RunStatus : IExcuteStatus
     {
-        public void Begin(StatusModel multiThreadParam)
+        public void Begin(StatusModel statusModel)
         {
         }
 
-        public void Cancel(StatusModel multiThreadParam)
+        public void Cancel(StatusModel statusModel)
         {
         }
     }
